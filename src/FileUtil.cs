@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class FileUtil
+{
+	void Start()
+	{
+		
+	}
+
+	void Update()
+	{
+
+	}
+}
