@@ -1,0 +1,10 @@
+using Xunit;
+
+public class BuildTests
+{
+    [Fact]
+    public void PlatformIsAndroid()
+    {
+        Assert.Equal("android", AppConfig.Platform);
+    }
+}
