@@ -161,15 +161,14 @@ public class AssetBundleManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Starts async loads. Each dependency is listed under the root, then retained if already
-    /// loaded, or requested once if neither loaded nor pending. loadingAsyncList must already hold
-    /// the root, or the indexer throws.
+    /// Starts async loads. Each dependency is listed under a root still loading, then retained if
+    /// already loaded, or requested once if neither loaded nor pending.
     /// </summary>
     void LoadDependenciesSync(string assetBundleName)
     {
         foreach (string dependency in assetBundleManifest.GetAllDependencies(assetBundleName))
         {
-            loadingAsyncList[assetBundleName].Add(dependency);
+            if (loadingAsyncList.ContainsKey(assetBundleName)) { loadingAsyncList[assetBundleName].Add(dependency); }
             LoadedAssetBundle ss;
             loadedAssetBundles.TryGetValue(dependency, out ss);
             if (ss == null)

@@ -130,12 +130,12 @@ public class Lua_DG_Tweening_Plugins_DoublePlugin : SLua.LuaObject {
 	[SLua.MonoPInvokeCallback(typeof(SLua.LuaCSFunction))]
 	[UnityEngine.Scripting.Preserve]
 	static public int GetSpeedBasedDuration(System.IntPtr l) {
-		// This is declared outside the try so checkValueType can fill it by ref. If slot 2 cannot
+		// This is declared outside the try so checkValueType can fill it. If slot 2 cannot
 		// supply a value, it starts as the default NoOptions.
 		DG.Tweening.Plugins.Options.NoOptions a1 = default(DG.Tweening.Plugins.Options.NoOptions);
 		try {
 			DG.Tweening.Plugins.DoublePlugin self=(DG.Tweening.Plugins.DoublePlugin)checkSelf(l);
-			checkValueType<DG.Tweening.Plugins.Options.NoOptions>(l,2,ref a1);
+			checkValueType<DG.Tweening.Plugins.Options.NoOptions>(l,2,out a1);
 			System.Single a2;
 			checkType(l,3,out a2);
 			System.Double a3;
@@ -155,7 +155,7 @@ public class Lua_DG_Tweening_Plugins_DoublePlugin : SLua.LuaObject {
 		DG.Tweening.Plugins.Options.NoOptions a1 = default(DG.Tweening.Plugins.Options.NoOptions);
 		try {
 			DG.Tweening.Plugins.DoublePlugin self=(DG.Tweening.Plugins.DoublePlugin)checkSelf(l);
-			checkValueType<DG.Tweening.Plugins.Options.NoOptions>(l,2,ref a1);
+			checkValueType<DG.Tweening.Plugins.Options.NoOptions>(l,2,out a1);
 			DG.Tweening.Tween a2;
 			checkType<DG.Tweening.Tween>(l,3,out a2);
 			System.Boolean a3;

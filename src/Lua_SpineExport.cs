@@ -670,3 +670,1241 @@ public class Lua_Spine_Timeline : LuaObject
         createTypeMetatable(l, null, typeof(Spine.Timeline));
     }
 }
+/// <summary>
+/// Exporting Spine.Unity.AnimationReferenceAsset to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_AnimationReferenceAsset : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.AnimationReferenceAsset");
+        createTypeMetatable(l, null, typeof(Spine.Unity.AnimationReferenceAsset), typeof(UnityEngine.ScriptableObject));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.AtlasAssetBase to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_AtlasAssetBase : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.AtlasAssetBase");
+        createTypeMetatable(l, null, typeof(Spine.Unity.AtlasAssetBase), typeof(UnityEngine.ScriptableObject));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonRenderer to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonRenderer : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SkeletonRenderer");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SkeletonRenderer), typeof(UnityEngine.MonoBehaviour));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonAnimation to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonAnimation : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SkeletonAnimation");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SkeletonAnimation), typeof(Spine.Unity.SkeletonRenderer));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonGraphic to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonGraphic : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SkeletonGraphic");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SkeletonGraphic), typeof(UnityEngine.UI.MaskableGraphic));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonPartsRenderer to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonPartsRenderer : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SkeletonPartsRenderer");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SkeletonPartsRenderer), typeof(UnityEngine.MonoBehaviour));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.ActivateBasedOnFlipDirection to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_ActivateBasedOnFlipDirection : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.ActivateBasedOnFlipDirection");
+        createTypeMetatable(l, null, typeof(Spine.Unity.ActivateBasedOnFlipDirection), typeof(UnityEngine.MonoBehaviour));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonUtilityBone to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonUtilityBone : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SkeletonUtilityBone");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SkeletonUtilityBone), typeof(UnityEngine.MonoBehaviour));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonUtilityConstraint to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonUtilityConstraint : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SkeletonUtilityConstraint");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SkeletonUtilityConstraint), typeof(UnityEngine.MonoBehaviour));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.MeshGenerator to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_MeshGenerator : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.MeshGenerator");
+        createTypeMetatable(l, null, typeof(Spine.Unity.MeshGenerator));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineMesh to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineMesh : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineMesh");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineMesh));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineAttributeBase to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineAttributeBase : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineAttributeBase");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineAttributeBase), typeof(UnityEngine.PropertyAttribute));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineBone to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineBone : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineBone");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineBone), typeof(Spine.Unity.SpineAttributeBase));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineSlot to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineSlot : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineSlot");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineSlot), typeof(Spine.Unity.SpineAttributeBase));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineAnimation to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineAnimation : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineAnimation");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineAnimation), typeof(Spine.Unity.SpineAttributeBase));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineEvent to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineEvent : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineEvent");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineEvent), typeof(Spine.Unity.SpineAttributeBase));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineIkConstraint to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineIkConstraint : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineIkConstraint");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineIkConstraint), typeof(Spine.Unity.SpineAttributeBase));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpinePathConstraint to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpinePathConstraint : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpinePathConstraint");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpinePathConstraint), typeof(Spine.Unity.SpineAttributeBase));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineSkin to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineSkin : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineSkin");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineSkin), typeof(Spine.Unity.SpineAttributeBase));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.AttachmentTools.AtlasUtilities to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_AttachmentTools_AtlasUtilities : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.AttachmentTools.AtlasUtilities");
+        createTypeMetatable(l, null, typeof(Spine.Unity.AttachmentTools.AtlasUtilities));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.AttachmentTools.AttachmentCloneExtensions to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_AttachmentTools_AttachmentCloneExtensions : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.AttachmentTools.AttachmentCloneExtensions");
+        createTypeMetatable(l, null, typeof(Spine.Unity.AttachmentTools.AttachmentCloneExtensions));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.AttachmentTools.AttachmentRegionExtensions to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_AttachmentTools_AttachmentRegionExtensions : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.AttachmentTools.AttachmentRegionExtensions");
+        createTypeMetatable(l, null, typeof(Spine.Unity.AttachmentTools.AttachmentRegionExtensions));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.AttachmentTools.SkinUtilities to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_AttachmentTools_SkinUtilities : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.AttachmentTools.SkinUtilities");
+        createTypeMetatable(l, null, typeof(Spine.Unity.AttachmentTools.SkinUtilities));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonUtilityBone.Mode to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonUtilityBone_Mode : LuaObject
+{
+    public static void reg(System.IntPtr l)
+    {
+        getEnumTable(l, "Spine.Unity.SkeletonUtilityBone.Mode");
+        addMember(l, (int)Spine.Unity.SkeletonUtilityBone.Mode.Follow, "Follow");
+        addMember(l, (int)Spine.Unity.SkeletonUtilityBone.Mode.Override, "Override");
+        LuaDLL.lua_pop(l, 1);
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SkeletonUtilityBone.UpdatePhase to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SkeletonUtilityBone_UpdatePhase : LuaObject
+{
+    public static void reg(System.IntPtr l)
+    {
+        getEnumTable(l, "Spine.Unity.SkeletonUtilityBone.UpdatePhase");
+        addMember(l, (int)Spine.Unity.SkeletonUtilityBone.UpdatePhase.Local, "Local");
+        addMember(l, (int)Spine.Unity.SkeletonUtilityBone.UpdatePhase.World, "World");
+        addMember(l, (int)Spine.Unity.SkeletonUtilityBone.UpdatePhase.Complete, "Complete");
+        LuaDLL.lua_pop(l, 1);
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.MeshGenerator.Settings to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_MeshGenerator_Settings : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.MeshGenerator.Settings");
+        createTypeMetatable(l, null, typeof(Spine.Unity.MeshGenerator.Settings), typeof(System.ValueType));
+    }
+}
+/// <summary>
+/// Exporting Spine.Unity.SpineAttachment.Hierarchy to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Unity_SpineAttachment_Hierarchy : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Unity.SpineAttachment.Hierarchy");
+        createTypeMetatable(l, null, typeof(Spine.Unity.SpineAttachment.Hierarchy), typeof(System.ValueType));
+    }
+}
+/// <summary>
+/// Exporting Spine.AttachmentTimeline to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AttachmentTimeline : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AttachmentTimeline o;
+            o = new Spine.AttachmentTimeline();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AttachmentTimeline");
+        createTypeMetatable(l, constructor, typeof(Spine.AttachmentTimeline));
+    }
+}
+/// <summary>
+/// Exporting Spine.DrawOrderTimeline to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_DrawOrderTimeline : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.DrawOrderTimeline o;
+            o = new Spine.DrawOrderTimeline();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.DrawOrderTimeline");
+        createTypeMetatable(l, constructor, typeof(Spine.DrawOrderTimeline));
+    }
+}
+/// <summary>
+/// Exporting Spine.PathConstraintPositionTimeline to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_PathConstraintPositionTimeline : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.PathConstraintPositionTimeline o;
+            int a1;
+            checkType(l, 2, out a1);
+            o = new Spine.PathConstraintPositionTimeline(a1);
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.PathConstraintPositionTimeline");
+        createTypeMetatable(l, constructor, typeof(Spine.PathConstraintPositionTimeline), typeof(Spine.CurveTimeline));
+    }
+}
+/// <summary>
+/// Exporting Spine.PathConstraintSpacingTimeline to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_PathConstraintSpacingTimeline : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.PathConstraintSpacingTimeline o;
+            int a1;
+            checkType(l, 2, out a1);
+            o = new Spine.PathConstraintSpacingTimeline(a1);
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.PathConstraintSpacingTimeline");
+        createTypeMetatable(l, constructor, typeof(Spine.PathConstraintSpacingTimeline), typeof(Spine.CurveTimeline));
+    }
+}
+/// <summary>
+/// Exporting Spine.PathConstraintMixTimeline to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_PathConstraintMixTimeline : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.PathConstraintMixTimeline o;
+            int a1;
+            checkType(l, 2, out a1);
+            o = new Spine.PathConstraintMixTimeline(a1);
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.PathConstraintMixTimeline");
+        createTypeMetatable(l, constructor, typeof(Spine.PathConstraintMixTimeline), typeof(Spine.CurveTimeline));
+    }
+}
+/// <summary>
+/// Exporting Spine.AnimationState to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AnimationState : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AnimationState o;
+            o = new Spine.AnimationState();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AnimationState");
+        createTypeMetatable(l, constructor, typeof(Spine.AnimationState));
+    }
+}
+/// <summary>
+/// Exporting Spine.AnimationStateData to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AnimationStateData : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AnimationStateData o;
+            o = new Spine.AnimationStateData();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AnimationStateData");
+        createTypeMetatable(l, constructor, typeof(Spine.AnimationStateData));
+    }
+}
+/// <summary>
+/// Exporting Spine.Atlas to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Atlas : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.Atlas o;
+            o = new Spine.Atlas();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Atlas");
+        createTypeMetatable(l, constructor, typeof(Spine.Atlas));
+    }
+}
+/// <summary>
+/// Exporting Spine.AtlasPage to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AtlasPage : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AtlasPage o;
+            o = new Spine.AtlasPage();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AtlasPage");
+        createTypeMetatable(l, constructor, typeof(Spine.AtlasPage));
+    }
+}
+/// <summary>
+/// Exporting Spine.AtlasRegion to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AtlasRegion : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AtlasRegion o;
+            o = new Spine.AtlasRegion();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AtlasRegion");
+        createTypeMetatable(l, constructor, typeof(Spine.AtlasRegion));
+    }
+}
+/// <summary>
+/// Exporting Spine.AtlasAttachmentLoader to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AtlasAttachmentLoader : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AtlasAttachmentLoader o;
+            o = new Spine.AtlasAttachmentLoader();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AtlasAttachmentLoader");
+        createTypeMetatable(l, constructor, typeof(Spine.AtlasAttachmentLoader));
+    }
+}
+/// <summary>
+/// Exporting Spine.Attachment to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Attachment : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int get_Name(System.IntPtr l)
+    {
+        try
+        {
+            Spine.Attachment self = (Spine.Attachment)checkSelf(l);
+            pushValue(l, true);
+            pushValue(l, self.Name);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Attachment");
+        addMember(l, "Name", get_Name, null, true);
+        createTypeMetatable(l, null, typeof(Spine.Attachment));
+    }
+}
+/// <summary>
+/// Exporting Spine.AttachmentLoader to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AttachmentLoader : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AttachmentLoader");
+        createTypeMetatable(l, null, typeof(Spine.AttachmentLoader));
+    }
+}
+/// <summary>
+/// Exporting Spine.AttachmentType to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AttachmentType : LuaObject
+{
+    public static void reg(System.IntPtr l)
+    {
+        getEnumTable(l, "Spine.AttachmentType");
+        LuaDLL.lua_pop(l, 1);
+    }
+}
+/// <summary>
+/// Exporting Spine.PointAttachment to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_PointAttachment : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.PointAttachment o;
+            string a1;
+            checkType(l, 2, out a1);
+            o = new Spine.PointAttachment(a1);
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.PointAttachment");
+        createTypeMetatable(l, constructor, typeof(Spine.PointAttachment), typeof(Spine.Attachment));
+    }
+}
+/// <summary>
+/// Exporting Spine.RegionAttachment to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_RegionAttachment : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.RegionAttachment o;
+            string a1;
+            checkType(l, 2, out a1);
+            o = new Spine.RegionAttachment(a1);
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.RegionAttachment");
+        createTypeMetatable(l, constructor, typeof(Spine.RegionAttachment), typeof(Spine.Attachment));
+    }
+}
+/// <summary>
+/// Exporting Spine.BlendMode to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_BlendMode : LuaObject
+{
+    public static void reg(System.IntPtr l)
+    {
+        getEnumTable(l, "Spine.BlendMode");
+        LuaDLL.lua_pop(l, 1);
+    }
+}
+/// <summary>
+/// Exporting Spine.Event to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Event : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.Event o;
+            o = new Spine.Event();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Event");
+        createTypeMetatable(l, constructor, typeof(Spine.Event));
+    }
+}
+/// <summary>
+/// Exporting Spine.EventData to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_EventData : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.EventData o;
+            o = new Spine.EventData();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.EventData");
+        createTypeMetatable(l, constructor, typeof(Spine.EventData));
+    }
+}
+/// <summary>
+/// Exporting Spine.Pow to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Pow : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.Pow o;
+            o = new Spine.Pow();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Pow");
+        createTypeMetatable(l, constructor, typeof(Spine.Pow), typeof(Spine.IInterpolation));
+    }
+}
+/// <summary>
+/// Exporting Spine.PowOut to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_PowOut : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.PowOut o;
+            o = new Spine.PowOut();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.PowOut");
+        createTypeMetatable(l, constructor, typeof(Spine.PowOut), typeof(Spine.Pow));
+    }
+}
+/// <summary>
+/// Exporting Spine.PathConstraintData to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_PathConstraintData : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.PathConstraintData o;
+            string a1;
+            checkType(l, 2, out a1);
+            o = new Spine.PathConstraintData(a1);
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.PathConstraintData");
+        createTypeMetatable(l, constructor, typeof(Spine.PathConstraintData), typeof(Spine.ConstraintData));
+    }
+}
+/// <summary>
+/// Exporting Spine.PositionMode to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_PositionMode : LuaObject
+{
+    public static void reg(System.IntPtr l)
+    {
+        getEnumTable(l, "Spine.PositionMode");
+        LuaDLL.lua_pop(l, 1);
+    }
+}
+/// <summary>
+/// Exporting Spine.SkeletonBinary to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_SkeletonBinary : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.SkeletonBinary o;
+            o = new Spine.SkeletonBinary();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.SkeletonBinary");
+        createTypeMetatable(l, constructor, typeof(Spine.SkeletonBinary));
+    }
+}
+/// <summary>
+/// Exporting Spine.SkeletonBounds to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_SkeletonBounds : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.SkeletonBounds o;
+            o = new Spine.SkeletonBounds();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.SkeletonBounds");
+        createTypeMetatable(l, constructor, typeof(Spine.SkeletonBounds));
+    }
+}
+/// <summary>
+/// Exporting Spine.Polygon to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Polygon : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.Polygon o;
+            o = new Spine.Polygon();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Polygon");
+        createTypeMetatable(l, constructor, typeof(Spine.Polygon));
+    }
+}
+/// <summary>
+/// Exporting Spine.SkeletonJson to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_SkeletonJson : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.SkeletonJson o;
+            o = new Spine.SkeletonJson();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.SkeletonJson");
+        createTypeMetatable(l, constructor, typeof(Spine.SkeletonJson));
+    }
+}
+/// <summary>
+/// Exporting Spine.Skin to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Skin : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.Skin o;
+            o = new Spine.Skin();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Skin");
+        createTypeMetatable(l, constructor, typeof(Spine.Skin));
+    }
+}
+/// <summary>
+/// Exporting Spine.SkeletonExtensions to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_SkeletonExtensions : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.SkeletonExtensions");
+        createTypeMetatable(l, null, typeof(Spine.SkeletonExtensions));
+    }
+}
+/// <summary>
+/// Exporting Spine.AnimationStateData.AnimationPair to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AnimationStateData_AnimationPair : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AnimationStateData.AnimationPair o;
+            o = new Spine.AnimationStateData.AnimationPair();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AnimationStateData.AnimationPair");
+        createTypeMetatable(l, constructor, typeof(Spine.AnimationStateData.AnimationPair));
+    }
+}
+/// <summary>
+/// Exporting Spine.AnimationStateData.AnimationPairComparer to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_AnimationStateData_AnimationPairComparer : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.AnimationStateData.AnimationPairComparer o;
+            o = new Spine.AnimationStateData.AnimationPairComparer();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.AnimationStateData.AnimationPairComparer");
+        createTypeMetatable(l, constructor, typeof(Spine.AnimationStateData.AnimationPairComparer));
+    }
+}
+/// <summary>
+/// Exporting Spine.Skin.SkinEntry to lua
+/// </summary>
+[UnityEngine.Scripting.Preserve]
+public class Lua_Spine_Skin_SkinEntry : LuaObject
+{
+    [UnityEngine.Scripting.Preserve]
+    [MonoPInvokeCallback(typeof(LuaCSFunction))]
+    public static int constructor(System.IntPtr l)
+    {
+        try
+        {
+            Spine.Skin.SkinEntry o;
+            o = new Spine.Skin.SkinEntry();
+            pushValue(l, true);
+            pushValue(l, o);
+            return 2;
+        }
+        catch (Exception e)
+        {
+            return error(l, e);
+        }
+    }
+    [UnityEngine.Scripting.Preserve]
+    public static void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "Spine.Skin.SkinEntry");
+        createTypeMetatable(l, constructor, typeof(Spine.Skin.SkinEntry));
+    }
+}

@@ -30,7 +30,7 @@ public class Lua_Spine_BoneMatrix : LuaObject {
 				pushValue(l,o);
 				return 2;
 			}
-			else if(argc==0){
+			else if(argc==1){
 				o = new Spine.BoneMatrix();
 				pushValue(l,true);
 				pushObject(l,o);

@@ -36,13 +36,13 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
     [MonoPInvokeCallback(typeof(LuaCSFunction))]
     static public int get_skeleton(IntPtr l)
     {
-        // The struct starts as default so that checkValueType can fill it by ref from slot 1.
+        // The struct starts as default so that checkValueType can fill it from slot 1.
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
             // checkValueType copies the Lua value into the local; reading fields from it has no
             // effect on the Lua side.
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.skeleton);
             return 2;
@@ -60,7 +60,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			Spine.Skeleton v;
 			checkType(l, 2, out v);
             // This only changes the local copy of the struct.
@@ -84,7 +84,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.startSlot);
             return 2;
@@ -102,7 +102,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			Int32 v;
 			checkType(l, 2, out v);
             // Slot indices are stored exactly as given, with no range check against the skeleton
@@ -125,7 +125,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.endSlot);
             return 2;
@@ -143,7 +143,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			Int32 v;
 			checkType(l, 2, out v);
             // Nothing here keeps endSlot at or above startSlot, so the caller must keep the pair
@@ -166,7 +166,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.material);
             return 2;
@@ -184,7 +184,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			UnityEngine.Material v;
 			checkType(l, 2, out v);
             // A nil argument sets the material to null.
@@ -206,7 +206,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.forceSeparate);
             return 2;
@@ -224,7 +224,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			System.Boolean v;
 			checkType(l, 2, out v);
             self.forceSeparate = v;
@@ -245,7 +245,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.preActiveClippingSlotSource);
             return 2;
@@ -263,7 +263,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			Int32 v;
 			checkType(l, 2, out v);
             // Stored as a plain integer, with no check that it names a real slot.
@@ -285,7 +285,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.rawTriangleCount);
             return 2;
@@ -303,7 +303,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			Int32 v;
 			checkType(l, 2, out v);
             // The raw counts are stored as given; nothing here recomputes them from the slot
@@ -326,7 +326,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.rawVertexCount);
             return 2;
@@ -344,7 +344,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			Int32 v;
 			checkType(l, 2, out v);
             self.rawVertexCount = v;
@@ -365,7 +365,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.rawFirstVertexIndex);
             return 2;
@@ -383,7 +383,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			Int32 v;
 			checkType(l, 2, out v);
             self.rawFirstVertexIndex = v;
@@ -404,7 +404,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             pushValue(l, self.hasClipping);
             return 2;
@@ -422,7 +422,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
 			System.Boolean v;
 			checkType(l, 2, out v);
             self.hasClipping = v;
@@ -443,7 +443,7 @@ public class Lua_Spine_Unity_SubmeshInstruction : LuaObject
         Spine.Unity.SubmeshInstruction self = default(Spine.Unity.SubmeshInstruction);
         try
         {
-            checkValueType(l, 1, ref self);
+            checkValueType(l, 1, out self);
             pushValue(l, true);
             // SlotCount is derived by the struct itself, so it has no setter and comes from the
             // current copy's fields.

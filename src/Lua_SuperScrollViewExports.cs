@@ -185,3 +185,123 @@ public class Lua_SuperScrollView_SnapStatus : SLua.LuaObject
         SLua.LuaDLL.lua_pop(l, 1);
     }
 }
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_ClickEventListener : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.ClickEventListener");
+        createTypeMetatable(l, null, typeof(SuperScrollView.ClickEventListener));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_GridItemArrangeType : SLua.LuaObject
+{
+    static public void reg(System.IntPtr l)
+    {
+        getEnumTable(l, "SuperScrollView.GridItemArrangeType");
+        SLua.LuaDLL.lua_pop(l, 1);
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_GridFixedType : SLua.LuaObject
+{
+    static public void reg(System.IntPtr l)
+    {
+        getEnumTable(l, "SuperScrollView.GridFixedType");
+        SLua.LuaDLL.lua_pop(l, 1);
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_GridItemGroup : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.GridItemGroup");
+        createTypeMetatable(l, null, typeof(SuperScrollView.GridItemGroup));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_GridItemPool : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.GridItemPool");
+        createTypeMetatable(l, null, typeof(SuperScrollView.GridItemPool));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_GridViewItemPrefabConfData : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.GridViewItemPrefabConfData");
+        createTypeMetatable(l, null, typeof(SuperScrollView.GridViewItemPrefabConfData));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_LoopGridView : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.LoopGridView");
+        // MonoBehaviour as the parent lets scripts reach the component members on a grid view.
+        createTypeMetatable(l, null, typeof(SuperScrollView.LoopGridView), typeof(UnityEngine.MonoBehaviour));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_StaggeredGridItemPrefabConfData : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.StaggeredGridItemPrefabConfData");
+        createTypeMetatable(l, null, typeof(SuperScrollView.StaggeredGridItemPrefabConfData));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_StaggeredGridViewInitParam : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.StaggeredGridViewInitParam");
+        createTypeMetatable(l, null, typeof(SuperScrollView.StaggeredGridViewInitParam));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_LoopStaggeredGridView : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.LoopStaggeredGridView");
+        createTypeMetatable(l, null, typeof(SuperScrollView.LoopStaggeredGridView), typeof(UnityEngine.MonoBehaviour));
+    }
+}
+
+[UnityEngine.Scripting.PreserveAttribute]
+public class Lua_SuperScrollView_StaggeredGridItemPool : SLua.LuaObject
+{
+    [UnityEngine.Scripting.PreserveAttribute]
+    static public void reg(System.IntPtr l)
+    {
+        getTypeTable(l, "SuperScrollView.StaggeredGridItemPool");
+        createTypeMetatable(l, null, typeof(SuperScrollView.StaggeredGridItemPool));
+    }
+}

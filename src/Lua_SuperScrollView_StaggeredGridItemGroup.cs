@@ -259,10 +259,9 @@ public class Lua_SuperScrollView_StaggeredGridItemGroup : SLua.LuaObject
             var __inst__ = (SuperScrollView.StaggeredGridItemGroup)SLua.LuaObject.checkSelf(l);
             int __cl_gen_arg1;
             SLua.LuaObject.checkType(l, 2, out __cl_gen_arg1);
-            // Vector3 is a struct read through a ref overload, so it starts as default and
-            // checkType fills it in place from slot 3.
+            // Vector3 is a struct; it starts as default and checkType fills it from slot 3.
             UnityEngine.Vector3 __cl_gen_arg2 = default(UnityEngine.Vector3);
-            SLua.LuaObject.checkType(l, 3, ref __cl_gen_arg2);
+            SLua.LuaObject.checkType(l, 3, out __cl_gen_arg2);
             // Arguments go in as a first index and a position vector, in that order, matching the
             // method's signature.
             __inst__.RefreshAllShownItemWithFirstIndexAndPos(__cl_gen_arg1, __cl_gen_arg2);

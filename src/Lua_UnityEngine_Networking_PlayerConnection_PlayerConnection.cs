@@ -42,7 +42,7 @@ public class Lua_UnityEngine_Networking_PlayerConnection_PlayerConnection : LuaO
 			// The Guid starts at default and is filled in place by checkValueType from slot 2; a
 			// non-matching argument raises and ends up in the catch.
 			System.Guid a1=default(System.Guid);
-			checkValueType(l,2,ref a1);
+			checkValueType(l,2,out a1);
 			UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> a2;
 			// The Lua function in slot 3 is wrapped as a UnityAction. Unregister builds its own
 			// wrapper from its argument, so the handler it removes depends on how checkDelegate
@@ -62,7 +62,7 @@ public class Lua_UnityEngine_Networking_PlayerConnection_PlayerConnection : LuaO
 		try {
 			UnityEngine.Networking.PlayerConnection.PlayerConnection self=(UnityEngine.Networking.PlayerConnection.PlayerConnection)checkSelf(l);
 			System.Guid a1=default(System.Guid);
-			checkValueType(l,2,ref a1);
+			checkValueType(l,2,out a1);
 			UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> a2;
 			checkDelegate(l,3,out a2);
 			self.Unregister(a1,a2);
@@ -109,7 +109,7 @@ public class Lua_UnityEngine_Networking_PlayerConnection_PlayerConnection : LuaO
 		try {
 			UnityEngine.Networking.PlayerConnection.PlayerConnection self=(UnityEngine.Networking.PlayerConnection.PlayerConnection)checkSelf(l);
 			System.Guid a1=default(System.Guid);
-			checkValueType(l,2,ref a1);
+			checkValueType(l,2,out a1);
 			System.Byte[] a2;
 			// The payload in slot 3 is converted into a managed byte array before the call.
 			checkArray(l,3,out a2);
@@ -127,7 +127,7 @@ public class Lua_UnityEngine_Networking_PlayerConnection_PlayerConnection : LuaO
 		try {
 			UnityEngine.Networking.PlayerConnection.PlayerConnection self=(UnityEngine.Networking.PlayerConnection.PlayerConnection)checkSelf(l);
 			System.Guid a1=default(System.Guid);
-			checkValueType(l,2,ref a1);
+			checkValueType(l,2,out a1);
 			System.Byte[] a2;
 			checkArray(l,3,out a2);
 			// TrySend reports its result as a second return value after the flag instead of
@@ -147,7 +147,7 @@ public class Lua_UnityEngine_Networking_PlayerConnection_PlayerConnection : LuaO
 		try {
 			UnityEngine.Networking.PlayerConnection.PlayerConnection self=(UnityEngine.Networking.PlayerConnection.PlayerConnection)checkSelf(l);
 			System.Guid a1=default(System.Guid);
-			checkValueType(l,2,ref a1);
+			checkValueType(l,2,out a1);
 			System.Int32 a2;
 			// The Int32 in slot 3 goes straight to BlockUntilRecvMsg; the call runs on the thread
 			// that called from Lua, so that script stays stopped until it returns.

@@ -1,7 +1,4 @@
 using System.Net.NetworkInformation;
-using LuaMVC;
-using SickDev.CrashSystem;
-using SickDev.DevConsole;
 using UnityEngine;
 
 public class Main : MonoBehaviour

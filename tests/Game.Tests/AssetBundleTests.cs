@@ -1,0 +1,189 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class AssetBundleTests : IDisposable
+{
+    private readonly Bundles b = new Bundles();
+
+    public void Dispose()
+    {
+        b.Dispose();
+    }
+
+    // As the program adds it: Awake's Initialize loads the manifest.
+    private static AssetBundleManager NewManager()
+    {
+        return new GameObject("AppCore").AddComponent<AssetBundleManager>();
+    }
+
+    private static string Text(UnityEngine.Object asset)
+    {
+        return System.Text.Encoding.UTF8.GetString(((TextAsset)asset).bytes);
+    }
+
+    [Fact]
+    public void SyncLoadsBringDependenciesAndAddOneReferenceEach()
+    {
+        b.Manifest("ui: common");
+        b.Add("ui", ("Panel.prefab", ""), ("Title.txt", "hello"));
+        b.Add("common", ("Font.txt", "shipped"));
+        b.AddHot("common", ("Font.txt", "downloaded"));
+        AssetBundleManager mgr = NewManager();
+
+        LoadedAssetBundle ui = mgr.LoadAssetBundle("ui");
+        Assert.Equal("hello", Text(mgr.LoadAsset("ui", "Title", typeof(TextAsset))));
+        Assert.Equal(2, mgr.LoadAllAssets("ui", typeof(TextAsset)).Length);
+        GameObject panel = mgr.InstantiateGameObject("ui", "Panel");
+
+        Assert.Equal("Panel", panel.name);
+        Assert.Equal(4, ui.retainCount);
+        LoadedAssetBundle common = mgr.LoadAssetBundle("common");
+        Assert.Equal(5, common.retainCount);
+        Assert.Equal("downloaded", Text(common.bundle.LoadAsset("Font", typeof(TextAsset))));
+        Assert.Null(mgr.LoadAssetBundle("missing"));
+        Assert.Contains(b.Logs, l => l.StartsWith("[Error] There is no assetbundle:"));
+    }
+
+    [Fact]
+    public void UnloadReleasesTheBundleAndItsDependencies()
+    {
+        b.Manifest("ui: common");
+        b.Add("ui", ("Title.txt", "hello"));
+        b.Add("common", ("Font.txt", ""));
+        AssetBundleManager mgr = NewManager();
+        LoadedAssetBundle ui = mgr.LoadAssetBundle("ui");
+        mgr.LoadAssetBundle("ui");
+        LoadedAssetBundle common = mgr.LoadAssetBundle("common");
+
+        mgr.UnloadAssetBundle("ui");
+        Assert.Equal(1, ui.retainCount);
+        Assert.Equal(2, common.retainCount);
+        mgr.UnloadAssetBundle("ui");
+        mgr.UnloadAssetBundle("unknown");
+
+        Assert.True(ui.bundle == null);
+        Assert.Equal(1, common.retainCount);
+        Assert.Equal(1, mgr.LoadAssetBundle("ui").retainCount);
+    }
+
+    [Fact]
+    public void AsyncLoadCallsBackOnALaterFrameAndAtOnceWhenLoaded()
+    {
+        b.Manifest("ui: common");
+        b.Add("ui", ("Title.txt", "hello"));
+        b.Add("common", ("Font.txt", ""));
+        AssetBundleManager mgr = NewManager();
+        UnityEngine.Object title = null;
+        mgr.LoadAssetAsyn("ui", "Title", typeof(TextAsset), o => title = o);
+        Assert.Null(title);
+        PlayerLoop.Step();
+        Assert.Equal("hello", Text(title));
+
+        LoadedAssetBundle ui = mgr.LoadAssetBundle("ui");
+        LoadedAssetBundle common = mgr.LoadAssetBundle("common");
+        int uiCount = ui.retainCount, commonCount = common.retainCount;
+        string done = null;
+        mgr.LoadAssetBundleAsyn("ui", n => done = n);
+
+        Assert.Equal("ui", done);
+        Assert.Equal(uiCount + 1, ui.retainCount);
+        Assert.Equal(commonCount + 1, common.retainCount);
+    }
+
+    [Fact]
+    public void GetAllProtoBytesGivesEachTextAssetOfTheProtoBundle()
+    {
+        b.Manifest("proto:");
+        AssetBundleManager mgr = NewManager();
+        AppMain.AbMgr = mgr;
+        Assert.Null(mgr.GetAllProtoBytes());
+
+        b.Add("proto", ("login.pb", "L"), ("chat.pb", "CC"));
+        SLua.ByteArray[] protos = mgr.GetAllProtoBytes();
+
+        Assert.Equal(new[] { "L", "CC" }, Array.ConvertAll(protos, p => System.Text.Encoding.UTF8.GetString(p.ReadAllBytes())));
+    }
+
+    [Fact]
+    public void InitializeAgainDestroysActiveRootsAndReloadsBundles()
+    {
+        b.Manifest("ui: common");
+        b.Add("ui", ("Title.txt", "hello"));
+        b.Add("common", ("Font.txt", ""));
+        GameObject uiRoot = new GameObject("UIRoot");
+        GameObject proxy = new GameObject("LuaSvrProxy");
+        GameObject hidden = new GameObject("LuaSvrProxy");
+        hidden.SetActive(false);
+        AssetBundleManager mgr = NewManager();
+        Assert.True(uiRoot != null && proxy != null);
+        LoadedAssetBundle ui = mgr.LoadAssetBundle("ui");
+
+        mgr.Initialize();
+
+        Assert.True(uiRoot == null && proxy == null && ui.bundle == null);
+        Assert.True(hidden != null);
+        Assert.Equal(1, mgr.LoadAssetBundle("ui").retainCount);
+        Assert.Equal(2, mgr.LoadAssetBundle("common").retainCount);
+    }
+
+    [Fact]
+    public void SharedDependencyStaysUntilItsLastUserUnloads()
+    {
+        b.Manifest("a: shared deep", "b: shared deep", "shared: deep");
+        b.Add("a", ("A.txt", ""));
+        b.Add("b", ("B.txt", ""));
+        b.Add("shared", ("S.txt", ""));
+        b.Add("deep", ("D.txt", ""));
+        AssetBundleManager mgr = NewManager();
+        mgr.LoadAssetBundle("a");
+        mgr.LoadAssetBundle("b");
+        LoadedAssetBundle shared = mgr.LoadAssetBundle("shared");
+        Assert.Equal(3, shared.retainCount);
+
+        mgr.UnloadAssetBundle("a");
+        mgr.UnloadAssetBundle("shared");
+        Assert.Equal(1, shared.retainCount);
+        Assert.True(shared.bundle != null);
+
+        mgr.UnloadAssetBundle("b");
+        Assert.True(shared.bundle == null);
+        Assert.Equal(1, mgr.LoadAssetBundle("deep").retainCount);
+    }
+
+    [Fact]
+    public void AsyncRootsWaitForEveryDependencyIncludingOneAlreadyPending()
+    {
+        b.Manifest("a: shared", "b: shared other");
+        b.Add("a", ("A.txt", ""));
+        b.Add("b", ("B.txt", ""));
+        b.Add("shared", ("S.txt", ""));
+        b.Add("other", ("O.txt", ""));
+        AssetBundleManager mgr = NewManager();
+        var order = new System.Collections.Generic.List<string>();
+        mgr.LoadAssetBundleAsyn("a", n => order.Add(n + ":" + mgr.LoadAssetBundle("shared").retainCount));
+        mgr.LoadAssetBundleAsyn("b", n => order.Add(n + ":" + mgr.LoadAssetBundle("other").retainCount));
+        Assert.Empty(order);
+
+        PlayerLoop.Step();
+
+        // A dependency loaded before the callback gains a reference (count above one).
+        Assert.Equal(2, order.Count);
+        Assert.All(order, o => Assert.NotEqual("1", o.Split(':')[1]));
+        Assert.Equal(new[] { "a", "b" }, order.ConvertAll(o => o.Split(':')[0]));
+    }
+
+    [Fact]
+    public void DownloadedCopyWinsOverTheShippedOne()
+    {
+        string shipped = b.Add("lua.u3d", ("main.lua", ""));
+        bool isHot;
+        Assert.Equal(shipped, PathUtil.GetAssetBundleFilePath("lua.u3d", out isHot));
+        Assert.False(isHot);
+        Assert.Equal("file://" + shipped, PathUtil.GetLuaAssetBundlePath());
+
+        string hot = b.AddHot("lua.u3d", ("main.lua", ""));
+        Assert.Equal(hot, PathUtil.GetAssetBundleFilePath("lua.u3d", out isHot));
+        Assert.True(isHot);
+    }
+}
