@@ -2,7 +2,6 @@ using System;
 using UnityEngine.Scripting;
 using UnityEngine;
 using SuperScrollView;
-using UnityEngine.UI.Extensions;
 using UnityEngine.EventSystems;
 using SLua;
 /// <summary>

@@ -1,7 +1,8 @@
 // Stand-in for Unity's player loop: the host's part (the Player example, tests) advances the
 // frames. Step() runs one frame in Unity's order: a pending scene load, Start before a
 // component's first Update, Update and LateUpdate, async operations due this frame (completed),
-// coroutines, then the end of the frame (WaitForEndOfFrame, then the objects given to Destroy that are due).
+// coroutines, then the end of the frame (WaitForEndOfFrame, then the objects given to Destroy
+// that are due).
 using System;
 using System.Collections;
 using System.Collections.Generic;
