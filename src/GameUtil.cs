@@ -132,7 +132,7 @@ public class GameUtil
 		for (int i = 0; i < trans.childCount; i++)
 		{
 			Transform child = trans.GetChild(i);
-			if (child.name == name)
+			if (child.gameObject.name == name)
 			{
 				return child;
 			}

@@ -45,7 +45,7 @@ public class LuaBindingTests : IDisposable
 
         Assert.Equal("900150983cd24fb0d6963f7d28e17f72", r["md5"]);
         Assert.Equal("android", r["platform"]);
-        Assert.Equal("hello", ((TextAsset)r["asset"]).text);
+        Assert.Equal("hello", Encoding.UTF8.GetString(((TextAsset)r["asset"]).bytes));
         Assert.Equal(12.0, r["count"]);
         Assert.Equal("file://" + Application.streamingAssetsPath + "/android/lua.u3d", r["path"]);
         Assert.Contains(game.Bundles.Logs, l => l.StartsWith("[Log] <color=#") && l.Contains(">from lua</color>"));
@@ -72,7 +72,7 @@ public class LuaBindingTests : IDisposable
         Assert.Same(go, clicked["obj"]);
         Assert.Same(click, clicked["ev"]);
         Assert.Same(data, clicked["cus"]);
-        Assert.Equal("hello", ((TextAsset)game.Lua("return loaded")).text);
+        Assert.Equal("hello", Encoding.UTF8.GetString(((TextAsset)game.Lua("return loaded")).bytes));
         Assert.Equal("bytes:7", game.Lua("return received"));
     }
 
@@ -123,7 +123,8 @@ public class LuaBindingTests : IDisposable
             GameUtil.SetLayer(root, GameUtil.UILayer)
             local added = GameUtil.AddComponent(go, 'EventClickListener')
             local drag = GameUtil.AddComponent(go, EventDragListener)
-            local r = { deep = GameUtil.FindChild(root, 'deep'), byType = GameUtil.GetComponent(go, EventClickListener) == added,
+            local r = { deep = GameUtil.FindChild(root, 'deep'),
+                byType = GameUtil.GetComponent(go, EventClickListener) == added,
                 byName = GameUtil.GetComponent(go, 'EventDragListener') == drag,
                 text = GameUtil.Base64Decode(GameUtil.Base64Encode('héllo, 世界')) }
             GameUtil.RemoveComponent(go, 'EventClickListener')
@@ -138,9 +139,29 @@ public class LuaBindingTests : IDisposable
         Assert.Equal(5, deep.transform.parent.gameObject.layer);
         Assert.Equal(true, r["byType"]);
         Assert.Equal(true, r["byName"]);
-        Assert.True(deep.GetComponent<EventClickListener>() == null && deep.GetComponent<EventDragListener>() == null);
+        Assert.True(deep.GetComponent<EventClickListener>() == null);
+        Assert.True(deep.GetComponent<EventDragListener>() == null);
         Assert.Equal("héllo, 世界", r["text"]);
         Assert.Equal((1 << 5) | (1 << 8), cam.cullingMask);
+    }
+
+    [Fact]
+    public void OverloadsGoByArgumentCountAndNoMatchRaises()
+    {
+        game.Bundles.AddHot("ui", ("Title.txt", "hot"));
+
+        LuaTable r = (LuaTable)Run(@"function()
+            Console.Log('plain')
+            local path, hot = PathUtil.GetAssetBundleFilePath('ui', false)
+            local ok, msg = pcall(GameUtil.Destroy)
+            return { path = path, hot = hot, ok = ok, msg = msg }
+        end");
+
+        Assert.Contains("[Log] <color=#FFFFFFFF>plain</color>", game.Bundles.Logs);
+        Assert.Equal(Application.persistentDataPath + "/android/ui", r["path"]);
+        Assert.Equal(true, r["hot"]);
+        Assert.Equal(false, r["ok"]);
+        Assert.Contains("No matched override function Destroy to call", (string)r["msg"]);
     }
 
     [Fact]
@@ -152,7 +173,8 @@ public class LuaBindingTests : IDisposable
             local m = UnityEngine.Networking.PlayerConnection.MessageEventArgs()
             m.playerId = 3
             m.data = { 1, 2, 3 }
-            return { connected = pc.isConnected, sent = pc:TrySend(guid, { 1 }), id = m.playerId, last = m.data[3] }
+            return { connected = pc.isConnected, sent = pc:TrySend(guid, { 1 }),
+                id = m.playerId, last = m.data[3] }
         end", Guid.NewGuid());
 
         Assert.Equal(false, r["connected"]);
