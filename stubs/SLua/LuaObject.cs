@@ -463,7 +463,14 @@ namespace SLua
             }
             else if (typeof(Delegate).IsAssignableFrom(t) && lt == LuaType.Function)
             {
-                return LuaDelegates.make(t, (LuaFunction)checkVar(l, p));
+                Dictionary<(Type, IntPtr), Delegate> delegates = LuaState.get(l).delegates;
+                Delegate d;
+                if (!delegates.TryGetValue((t, s.ToPointer(p)), out d))
+                {
+                    d = LuaDelegates.make(t, (LuaFunction)checkVar(l, p));
+                    delegates[(t, s.ToPointer(p))] = d;
+                }
+                return d;
             }
             else if (t.IsArray && lt == LuaType.Table)
             {
@@ -598,12 +605,26 @@ namespace SLua
             return true;
         }
 
-        // A Lua function becomes a delegate of type T, nil becomes null; returns 0: the setter
-        // sets the handler.
+        // A Lua function becomes a delegate of type T, nil becomes null. The result tells the
+        // setter what to do: 0 sets the handler; a table {"+=", f} gives 1 (add f), {"-=", f} 2
+        // (remove f).
         public static int checkDelegate<T>(IntPtr l, int p, out T ua)
         {
-            ua = (T)checkVar(l, p, typeof(T));
-            return 0;
+            Lua s = LuaState.luaOf(l);
+            if (s.Type(p) != LuaType.Table)
+            {
+                ua = (T)checkVar(l, p, typeof(T));
+                return 0;
+            }
+            p = s.AbsIndex(p);
+            s.RawGetInteger(p, 1);
+            string op = s.ToString(-1, false);
+            s.RawGetInteger(p, 2);
+            ua = (T)checkVar(l, -1, typeof(T));
+            s.Pop(2);
+            if (op == "+=") return 1;
+            if (op == "-=") return 2;
+            throw new Exception("expect a function, nil, {\"+=\", f} or {\"-=\", f}");
         }
     }
 

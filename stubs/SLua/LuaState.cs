@@ -46,6 +46,9 @@ namespace SLua
         internal readonly Dictionary<Type, List<int>> waitingForParent = new Dictionary<Type, List<int>>();
         internal readonly Dictionary<IntPtr, Type> typeByTable = new Dictionary<IntPtr, Type>();
         internal readonly Dictionary<Type, int> metaCache = new Dictionary<Type, int>();
+        // One delegate for each delegate type and Lua function, so that a handler added from Lua
+        // can be removed again with the same function.
+        internal readonly Dictionary<(Type, IntPtr), Delegate> delegates = new Dictionary<(Type, IntPtr), Delegate>();
         internal int regDepth;
 
         internal int helperRef, udRef, errorFuncRef, defaultMtRef, getRef, setRef;

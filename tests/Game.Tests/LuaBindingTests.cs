@@ -93,7 +93,7 @@ public class LuaBindingTests : IDisposable
     }
 
     [Fact]
-    public void WrongArgumentsRaiseLuaErrorsAndNilClearsAHandler()
+    public void WrongArgumentsRaiseLuaErrorsAndHandlersAreSetAddedAndRemoved()
     {
         GameObject go = new GameObject("button");
 
@@ -108,6 +108,15 @@ public class LuaBindingTests : IDisposable
         Assert.Contains("expect UnityEngine.GameObject, got number", msg);
         Assert.Null(go.GetComponent<EventClickListener>().onClick);
         Assert.Equal(2.0, game.Lua("return 1 + 1"));
+
+        Run(@"function(go)
+            local l, f = EventClickListener.Get(go), function() clicks = (clicks or 0) + 1 end
+            l.onClick = { '+=', f }
+            l.onClick = { '+=', function() clicks = (clicks or 0) + 10 end }
+            l.onClick = { '-=', f }
+        end", go);
+        go.GetComponent<EventClickListener>().OnPointerClick(new PointerEventData(EventSystem.current));
+        Assert.Equal(10.0, game.Lua("return clicks"));
     }
 
     [Fact]
