@@ -130,8 +130,7 @@ public class Lua_DG_Tweening_Plugins_DoublePlugin : SLua.LuaObject {
 	[SLua.MonoPInvokeCallback(typeof(SLua.LuaCSFunction))]
 	[UnityEngine.Scripting.Preserve]
 	static public int GetSpeedBasedDuration(System.IntPtr l) {
-		// This is declared outside the try so checkValueType can fill it. If slot 2 cannot
-		// supply a value, it starts as the default NoOptions.
+		// This is declared outside the try so checkValueType can fill it.
 		DG.Tweening.Plugins.Options.NoOptions a1 = default(DG.Tweening.Plugins.Options.NoOptions);
 		try {
 			DG.Tweening.Plugins.DoublePlugin self=(DG.Tweening.Plugins.DoublePlugin)checkSelf(l);

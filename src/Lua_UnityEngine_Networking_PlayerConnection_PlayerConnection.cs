@@ -39,8 +39,8 @@ public class Lua_UnityEngine_Networking_PlayerConnection_PlayerConnection : LuaO
 	static public int Register(IntPtr l) {
 		try {
 			UnityEngine.Networking.PlayerConnection.PlayerConnection self=(UnityEngine.Networking.PlayerConnection.PlayerConnection)checkSelf(l);
-			// The Guid starts at default and is filled in place by checkValueType from slot 2; a
-			// non-matching argument raises and ends up in the catch.
+			// The Guid is filled by checkValueType from slot 2; a non-matching argument raises and
+			// ends up in the catch.
 			System.Guid a1=default(System.Guid);
 			checkValueType(l,2,out a1);
 			UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> a2;
