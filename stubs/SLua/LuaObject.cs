@@ -203,13 +203,12 @@ namespace SLua
         {
             if (t == typeof(object))
                 return true;
-            t = Nullable.GetUnderlyingType(t) ?? t;
             Lua s = LuaState.luaOf(l);
             switch (s.Type(p))
             {
                 case LuaType.None:
                 case LuaType.Nil:
-                    return !t.IsValueType || Nullable.GetUnderlyingType(t) != null;
+                    return !t.IsValueType;
                 case LuaType.Number:
                     return (t.IsPrimitive && t != typeof(bool)) || t.IsEnum;
                 case LuaType.String:
@@ -464,11 +463,12 @@ namespace SLua
             else if (typeof(Delegate).IsAssignableFrom(t) && lt == LuaType.Function)
             {
                 Dictionary<(Type, IntPtr), Delegate> delegates = LuaState.get(l).delegates;
+                (Type, IntPtr) key = (t, s.ToPointer(p));
                 Delegate d;
-                if (!delegates.TryGetValue((t, s.ToPointer(p)), out d))
+                if (!delegates.TryGetValue(key, out d))
                 {
                     d = LuaDelegates.make(t, (LuaFunction)checkVar(l, p));
-                    delegates[(t, s.ToPointer(p))] = d;
+                    delegates[key] = d;
                 }
                 return d;
             }
