@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using SLua;
 using UnityEngine;
 using UnityEngine.Events;
@@ -72,6 +73,12 @@ public class AssetBundleManager : MonoBehaviour
         // for later lookups to match.
         string assetBundleName = result.assetBundle.name;
         LoadedAssetBundle loadedAssetBundle = new LoadedAssetBundle(result.assetBundle, assetBundleName);
+        // A bundle loaded only as a dependency of roots still loading holds no reference of its
+        // own: each of those roots adds one when it finishes.
+        if (!loadingAsyncList.ContainsKey(assetBundleName) && loadingAsyncList.Values.Any(deps => deps.Contains(assetBundleName)))
+        {
+            loadedAssetBundle.Release();
+        }
         // Precondition: the name is not loaded yet; Add throws on a duplicate.
         loadedAssetBundles.Add(assetBundleName, loadedAssetBundle);
 
@@ -161,8 +168,9 @@ public class AssetBundleManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Starts async loads. Each dependency is listed under a root still loading, then retained if
-    /// already loaded, or requested once if neither loaded nor pending.
+    /// Starts async loads. Each dependency is listed under a root still loading, which retains it
+    /// when it finishes; a loaded root retains it at once if loaded. A dependency neither loaded
+    /// nor pending is requested once.
     /// </summary>
     void LoadDependenciesSync(string assetBundleName)
     {
@@ -180,7 +188,7 @@ public class AssetBundleManager : MonoBehaviour
                     loadingReqList.Add(dependency, req);
                 }
             }
-            else
+            else if (!loadingAsyncList.ContainsKey(assetBundleName))
             {
                 ss.Retain();
             }

@@ -42,10 +42,6 @@ public class SocketHelper : MonoBehaviour
     public void Initialize()
     {
         Close();
-        lock (queueLock)
-        {
-            queue.Clear();
-        }
     }
 
     /// <summary>
@@ -98,7 +94,7 @@ public class SocketHelper : MonoBehaviour
     }
 
     /// <summary>
-    /// Closes the connection without calling onSocketErrorClose.
+    /// Closes the connection without calling onSocketErrorClose, and drops what was queued.
     /// </summary>
     public void Close()
     {
@@ -107,6 +103,7 @@ public class SocketHelper : MonoBehaviour
         {
             c = client;
             client = null;
+            queue.Clear();
         }
         if (c != null)
         {

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -20,6 +23,14 @@ public class AssetBundleTests : IDisposable
     private static string Text(UnityEngine.Object asset)
     {
         return System.Text.Encoding.UTF8.GetString(((TextAsset)asset).bytes);
+    }
+
+    // The retain count of each loaded bundle, "name=count" by name.
+    private static string Counts(AssetBundleManager mgr)
+    {
+        var loaded = (Dictionary<string, LoadedAssetBundle>)typeof(AssetBundleManager)
+            .GetField("loadedAssetBundles", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mgr);
+        return string.Join(" ", loaded.OrderBy(kv => kv.Key).Select(kv => kv.Key + "=" + kv.Value.retainCount));
     }
 
     [Fact]
@@ -67,28 +78,38 @@ public class AssetBundleTests : IDisposable
         Assert.Equal(1, mgr.LoadAssetBundle("ui").retainCount);
     }
 
+    // Like a sync load, each async load adds one reference to the bundle and one to each
+    // dependency: new ones, ones already loaded, ones already pending for another root, and
+    // those of a root already loaded, whose callback runs at once.
     [Fact]
-    public void AsyncLoadCallsBackOnALaterFrameAndAtOnceWhenLoaded()
+    public void AsyncLoadAddsOneReferenceEachOnALaterFrameOrAtOnceWhenLoaded()
     {
-        b.Manifest("ui: common");
+        b.Manifest("ui: icons common", "icons: common", "hud: icons common");
         b.Add("ui", ("Title.txt", "hello"));
+        b.Add("icons", ("I.txt", ""));
         b.Add("common", ("Font.txt", ""));
+        b.Add("hud", ("H.txt", ""));
         AssetBundleManager mgr = NewManager();
         UnityEngine.Object title = null;
         mgr.LoadAssetAsyn("ui", "Title", typeof(TextAsset), o => title = o);
         Assert.Null(title);
         PlayerLoop.Step();
         Assert.Equal("hello", Text(title));
+        Assert.Equal("common=1 icons=1 ui=1", Counts(mgr));
 
-        LoadedAssetBundle ui = mgr.LoadAssetBundle("ui");
-        LoadedAssetBundle common = mgr.LoadAssetBundle("common");
-        int uiCount = ui.retainCount, commonCount = common.retainCount;
         string done = null;
         mgr.LoadAssetBundleAsyn("ui", n => done = n);
-
         Assert.Equal("ui", done);
-        Assert.Equal(uiCount + 1, ui.retainCount);
-        Assert.Equal(commonCount + 1, common.retainCount);
+        Assert.Equal("common=2 icons=2 ui=2", Counts(mgr));
+        mgr.UnloadAssetBundle("ui");
+        mgr.UnloadAssetBundle("ui");
+        Assert.Equal("", Counts(mgr));
+
+        mgr.LoadAssetBundle("common");
+        mgr.LoadAssetBundleAsyn("hud", null);
+        mgr.LoadAssetBundleAsyn("ui", null);
+        PlayerLoop.Step();
+        Assert.Equal("common=3 hud=1 icons=2 ui=1", Counts(mgr));
     }
 
     [Fact]

@@ -98,7 +98,7 @@ public class SocketHelperTests : IDisposable
     }
 
     [Fact]
-    public void InitializeClosesAndDropsQueuedMessages()
+    public void InitializeAndCloseDropQueuedMessagesAndErrors()
     {
         var server = new GameServer(0);
         net.Connect("127.0.0.1", server.Port);
@@ -107,6 +107,22 @@ public class SocketHelperTests : IDisposable
 
         net.Initialize();
         server.Dispose();  // the connection is closed already, so nothing is reported
+        Frames();
+
+        Assert.Empty(messages);
+        Assert.Empty(errors);
+
+        // Close drops the same way: an echo queued before it does not reach the next connection,
+        // nor does an error queued before it.
+        server = new GameServer(0);
+        net.Connect("127.0.0.1", server.Port);
+        net.Send(7, new byte[] { 1 });
+        Thread.Sleep(300);
+        net.Close();
+        net.Connect("127.0.0.1", server.Port);
+        server.Dispose();
+        Thread.Sleep(300);  // the new connection's Disconnected is queued
+        net.Close();
         Frames();
 
         Assert.Empty(messages);
