@@ -302,8 +302,7 @@ public class Lua_GameUtil : LuaObject
             UnityEngine.GameObject arg0;
             checkType<UnityEngine.GameObject>(l, 1, out arg0);
             System.Type arg1;
-            // The second argument must already be a System.Type object on the Lua side, not a type
-            // name string.
+            // The second argument is a System.Type: a type table or a type's full name.
             checkType(l, 2, out arg1);
             var ret = GameUtil.FindInParents(arg0, arg1);
             pushValue(l, true);

@@ -460,6 +460,18 @@ namespace SLua
                 if (tt != null)
                     return tt;
             }
+            else if (t == typeof(Type) && lt == LuaType.String)
+            {
+                // A type's full name, looked up in the loaded assemblies.
+                string name = s.ToString(p, false);
+                foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    Type tt = asm.GetType(name);
+                    if (tt != null)
+                        return tt;
+                }
+                throw new Exception("no type named " + name);
+            }
             else if (typeof(Delegate).IsAssignableFrom(t) && lt == LuaType.Function)
             {
                 Dictionary<(Type, IntPtr), Delegate> delegates = LuaState.get(l).delegates;
@@ -565,16 +577,7 @@ namespace SLua
         public static bool checkType(IntPtr l, int p, out float v) { v = (float)checkVar(l, p, typeof(float)); return true; }
         public static bool checkType(IntPtr l, int p, out double v) { v = (double)checkVar(l, p, typeof(double)); return true; }
 
-        // A bool: nil and no value read as false.
-        public static bool checkType(IntPtr l, int p, out bool v)
-        {
-            Lua s = LuaState.luaOf(l);
-            LuaType lt = s.Type(p);
-            if (lt != LuaType.Boolean && lt != LuaType.Nil && lt != LuaType.None)
-                throw expect(s, p, typeof(bool));
-            v = s.ToBoolean(p);
-            return true;
-        }
+        public static bool checkType(IntPtr l, int p, out bool v) { v = (bool)checkVar(l, p, typeof(bool)); return true; }
 
         public static bool checkType(IntPtr l, int p, out string v) { v = (string)checkVar(l, p, typeof(string)); return true; }
         public static bool checkType(IntPtr l, int p, out Type v) { v = (Type)checkVar(l, p, typeof(Type)); return true; }

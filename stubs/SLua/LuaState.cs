@@ -3,6 +3,7 @@
 // function called from Lua returns false and a message, which a small Lua closure turns into a
 // Lua error on the Lua side.
 using System;
+using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -54,7 +55,7 @@ namespace SLua
         internal int helperRef, udRef, errorFuncRef, defaultMtRef, getRef, setRef;
 
         const string Prelude = @"
-local loader, gcfn, tostr, log = ...
+local loader, gcfn, tostr, log, index = ...
 local error, rawget, rawset, rawequal, setmetatable, type, tostring = error, rawget, rawset, rawequal, setmetatable, type, tostring
 local H = {}
 
@@ -203,6 +204,7 @@ H.get = function(t, k) return t[k] end
 H.set = function(t, k, v) t[k] = v end
 H.weak = setmetatable({}, { __mode = 'v' })
 H.default = H.newmeta({ name = 'object', methods = {}, getters = {}, setters = {}, ops = {} })
+H.default.__index = wrap(index)
 return H
 ";
 
@@ -220,7 +222,8 @@ return H
             pushCFunction(gc);
             pushCFunction(tostr);
             pushCFunction(log);
-            if (lua.PCall(4, 1, 0) != LuaStatus.OK)
+            pushCFunction(index);
+            if (lua.PCall(5, 1, 0) != LuaStatus.OK)
                 throw new InvalidOperationException(lua.ToString(-1, false));
             helperRef = lua.Ref(LuaRegistry.Index);
             udRef = helperField("weak");
@@ -418,6 +421,25 @@ return H
             }
             s.PushString(text);
             return 1;
+        }
+
+        // Reads an object of a type with no wrapper: a dictionary by its key, a list by its index
+        // (from 0, as in C#) or its Count; anything else reads nil.
+        static int index(IntPtr l)
+        {
+            Lua s = luaOf(l);
+            object o, v = null;
+            get(l).tryGetObject(s, 1, out o);
+            IList list = o as IList;
+            if (o is IDictionary)
+                v = ((IDictionary)o)[LuaObject.checkVar(l, 2)];
+            else if (list != null && s.Type(2) == LuaType.Number)
+                v = list[(int)LuaObject.checkInteger(l, 2)];
+            else if (list != null && s.ToString(2, false) == "Count")
+                v = list.Count;
+            s.PushBoolean(true);
+            LuaObject.pushVar(l, v);
+            return 2;
         }
 
         // Lua's print writes through Debug.Log.

@@ -54,6 +54,10 @@ public class BindDllTests
 
         var doc = (Dictionary<string, object>)game.Lua("return SharpJson.JsonDecoder.DecodeText('{\"a\": [1, \"x\"]}')");
         Assert.Equal(new List<object> { 1.0, "x" }, doc["a"]);
+        // Read from Lua: a dictionary by its key, a list by its index from 0 and its Count.
+        var read = (LuaTable)game.Lua(@"local doc = SharpJson.JsonDecoder.DecodeText('{""name"":""Ann"",""lv"":7,""tags"":[""a"",""b""]}')
+            return { name = doc.name, lv = doc.lv, tag = doc.tags[1], count = doc.tags.Count, none = doc.none }");
+        Assert.Equal(new object[] { "Ann", 7.0, "b", 2.0, null }, new[] { read["name"], read["lv"], read["tag"], read["count"], read["none"] });
         Assert.Equal(true, game.Lua("local d = SharpJson.JsonDecoder() return d:Decode('{bad') == nil and d.errorMessage ~= nil"));
         var floats = (List<object>)game.Lua("local d = SharpJson.JsonDecoder() d.parseNumbersAsFloat = true return d:Decode('[2.5]')");
         Assert.Equal(2.5f, floats[0]);

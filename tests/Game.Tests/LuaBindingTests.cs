@@ -31,6 +31,7 @@ public class LuaBindingTests : IDisposable
         return ((LuaFunction)game.Lua("return " + function)).call(args);
     }
 
+    // A System.Type argument is a type table, or a type's full name.
     [Fact]
     public void LuaCallsStaticAndInstanceMembers()
     {
@@ -40,13 +41,17 @@ public class LuaBindingTests : IDisposable
             Console.Log('from lua', 1)
             return { md5 = GameUtil.Md5('abc'), platform = AppConfig.Platform,
                 asset = AppMain.AbMgr:LoadAsset('ui', 'Title', textAsset),
+                byName = AppMain.AbMgr:LoadAsset('ui', 'Title', 'UnityEngine.TextAsset'),
+                noType = select(2, pcall(AppMain.AbMgr.LoadAsset, AppMain.AbMgr, 'ui', 'Title', 'NoSuchType')),
                 count = bundle.retainCount, path = PathUtil.GetLuaAssetBundlePath() }
         end", typeof(TextAsset));
 
         Assert.Equal("900150983cd24fb0d6963f7d28e17f72", r["md5"]);
         Assert.Equal("android", r["platform"]);
         Assert.Equal("hello", Encoding.UTF8.GetString(((TextAsset)r["asset"]).bytes));
-        Assert.Equal(12.0, r["count"]);
+        Assert.Same(r["asset"], r["byName"]);
+        Assert.Contains("no type named NoSuchType", (string)r["noType"]);
+        Assert.Equal(13.0, r["count"]);
         Assert.Equal("file://" + Application.streamingAssetsPath + "/android/lua.u3d", r["path"]);
         Assert.Contains(game.Bundles.Logs, l => l.StartsWith("[Log] <color=#") && l.Contains(">from lua</color>"));
     }
@@ -96,16 +101,17 @@ public class LuaBindingTests : IDisposable
     public void WrongArgumentsRaiseLuaErrorsAndHandlersAreSetAddedAndRemoved()
     {
         GameObject go = new GameObject("button");
+        var list = go.AddComponent<SuperScrollView.LoopListView2>();
 
-        string msg = (string)Run(@"function(go)
+        LuaTable msg = (LuaTable)Run(@"function(go, list)
             EventClickListener.Get(go).onClick = function() end
-            local ok, msg = pcall(EventClickListener.Get, 5)
-            return msg
-        end", go);
+            return { get = select(2, pcall(EventClickListener.Get, 5)), count = select(2, pcall(list.SetListItemCount, list, 5)) }
+        end", go, list);
         Assert.NotNull(go.GetComponent<EventClickListener>().onClick);
         Run("function(go) EventClickListener.Get(go).onClick = nil end", go);
 
-        Assert.Contains("expect UnityEngine.GameObject, got number", msg);
+        Assert.Contains("expect UnityEngine.GameObject, got number", (string)msg["get"]);
+        Assert.Contains("expect System.Boolean, got no value", (string)msg["count"]);
         Assert.Null(go.GetComponent<EventClickListener>().onClick);
         Assert.Equal(2.0, game.Lua("return 1 + 1"));
 
