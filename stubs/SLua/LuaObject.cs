@@ -462,15 +462,8 @@ namespace SLua
             }
             else if (t == typeof(Type) && lt == LuaType.String)
             {
-                // A type's full name, looked up in the loaded assemblies.
                 string name = s.ToString(p, false);
-                foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
-                {
-                    Type tt = asm.GetType(name);
-                    if (tt != null)
-                        return tt;
-                }
-                throw new Exception("no type named " + name);
+                return findType(name) ?? throw new Exception("no type named " + name);
             }
             else if (typeof(Delegate).IsAssignableFrom(t) && lt == LuaType.Function)
             {
@@ -518,6 +511,18 @@ namespace SLua
                 }
             }
             throw expect(s, p, t);
+        }
+
+        // The type of that full name in the loaded assemblies, or null.
+        internal static Type findType(string name)
+        {
+            foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type t = asm.GetType(name);
+                if (t != null)
+                    return t;
+            }
+            return null;
         }
 
         static Type typeTable(IntPtr l, int p)
@@ -679,9 +684,7 @@ namespace SLua
         static MethodInfo find(Type t)
         {
             if (delegation == null)
-                foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
-                    if ((delegation = asm.GetType("SLua.LuaDelegation")) != null)
-                        break;
+                delegation = LuaObject.findType("SLua.LuaDelegation");
             if (delegation == null)
                 return null;
             const BindingFlags flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
