@@ -69,20 +69,35 @@ public class AssetBundleManager : MonoBehaviour
         }
 
         AssetBundleCreateRequest result = (AssetBundleCreateRequest)asset;
-        // The bundle's own name becomes the key, so it must equal the name it was requested under
-        // for later lookups to match.
-        string assetBundleName = result.assetBundle.name;
-        LoadedAssetBundle loadedAssetBundle = new LoadedAssetBundle(result.assetBundle, assetBundleName);
-        // A bundle loaded only as a dependency of roots still loading holds no reference of its
-        // own: each of those roots adds one when it finishes.
-        if (!loadingAsyncList.ContainsKey(assetBundleName) && loadingAsyncList.Values.Any(deps => deps.Contains(assetBundleName)))
+        if (result.assetBundle == null)
         {
-            loadedAssetBundle.Release();
+            // A request that gives no bundle (a missing or unreadable file) is found by the request
+            // itself and dropped, and the roots waiting on it finish without it. One that
+            // UnloadAllAssetBundle forgot is found under no name.
+            string failedName = loadingReqList.FirstOrDefault(kvp => kvp.Value == result).Key;
+            Debug.LogError("There is no assetbundle:" + failedName);
+            if (failedName != null)
+            {
+                loadingReqList.Remove(failedName);
+            }
         }
-        // Precondition: the name is not loaded yet; Add throws on a duplicate.
-        loadedAssetBundles.Add(assetBundleName, loadedAssetBundle);
+        else
+        {
+            // The bundle's own name becomes the key, so it must equal the name it was requested
+            // under for later lookups to match.
+            string assetBundleName = result.assetBundle.name;
+            LoadedAssetBundle loadedAssetBundle = new LoadedAssetBundle(result.assetBundle, assetBundleName);
+            // A bundle loaded only as a dependency of roots still loading holds no reference of its
+            // own: each of those roots adds one when it finishes.
+            if (!loadingAsyncList.ContainsKey(assetBundleName) && loadingAsyncList.Values.Any(deps => deps.Contains(assetBundleName)))
+            {
+                loadedAssetBundle.Release();
+            }
+            // Precondition: the name is not loaded yet; Add throws on a duplicate.
+            loadedAssetBundles.Add(assetBundleName, loadedAssetBundle);
 
-        loadingReqList.Remove(assetBundleName);
+            loadingReqList.Remove(assetBundleName);
+        }
 
         //加载完成的bundle为最里面的依赖项,从依赖项列表中移除当前bundle
         List<string> asyncDone = new List<string>();
@@ -110,13 +125,16 @@ public class AssetBundleManager : MonoBehaviour
 
         for (int i = 0; i < asyncDone.Count; ++i)
         {
-            foreach (string depsName in loadingAsyncList[asyncDone[i]])
+            // Each loaded dependency of a finished root gains one reference here; a root that failed
+            // to load takes none, and a dependency that failed is skipped.
+            if (loadedAssetBundles.ContainsKey(asyncDone[i]))
             {
-                LoadedAssetBundle ss;
-                loadedAssetBundles.TryGetValue(depsName, out ss);
-                // Each dependency of a finished root gains one reference here; the lookup expects
-                // every dependency to be loaded by now.
-                ss.Retain();
+                foreach (string depsName in loadingAsyncList[asyncDone[i]])
+                {
+                    LoadedAssetBundle ss;
+                    loadedAssetBundles.TryGetValue(depsName, out ss);
+                    ss?.Retain();
+                }
             }
             loadingAsyncList.Remove(asyncDone[i]);
             // The callback may be null; its entry is dropped after it runs.
@@ -270,9 +288,18 @@ public class AssetBundleManager : MonoBehaviour
         {
             string loadBundleName = PathUtil.GetAssetBundleFilePath(assetBundleName);
             List<string> tempList = new List<string>();
-            // Add throws if the same bundle is already loading asynchronously.
-            loadingAsyncList.Add(assetBundleName, tempList);//记录正在加载列表，后面分析回调的时候再判断是否加载结束
-            loadingDoneHandlerList.Add(assetBundleName, finishCallBack);
+            if (loadingAsyncList.ContainsKey(assetBundleName))
+            {
+                // Already loading as a root: the bundle lists itself once more, so it gains this
+                // request's reference when it finishes, and both callbacks run.
+                loadingAsyncList[assetBundleName].Add(assetBundleName);
+                loadingDoneHandlerList[assetBundleName] += finishCallBack;
+            }
+            else
+            {
+                loadingAsyncList.Add(assetBundleName, tempList);//记录正在加载列表，后面分析回调的时候再判断是否加载结束
+                loadingDoneHandlerList.Add(assetBundleName, finishCallBack);
+            }
 
             // A request may already exist if this bundle was requested as another bundle's
             // dependency.
@@ -286,7 +313,7 @@ public class AssetBundleManager : MonoBehaviour
         else
         {
             bundle.Retain();
-            finishCallBack.Invoke(assetBundleName);
+            finishCallBack?.Invoke(assetBundleName);
         }
         LoadDependenciesSync(assetBundleName);
     }
@@ -338,7 +365,8 @@ public class AssetBundleManager : MonoBehaviour
             LoadedAssetBundle bundle;
             // Looks the bundle up by the requested name; abname carries the same root name.
             loadedAssetBundles.TryGetValue(assetBundleName, out bundle);
-            callback(bundle.bundle.LoadAsset(assetName, type));
+            // A bundle that failed to load gives null, as LoadAsset does.
+            callback(bundle == null ? null : bundle.bundle.LoadAsset(assetName, type));
         };
 
         LoadAssetBundleAsyn(assetBundleName, loadingDone);

@@ -61,10 +61,10 @@ public class LuaManager : MonoBehaviour
 		
 			//卸载AB包资源
 			luaBundle.Unload (true);
-			luaLoader.Dispose();
 		} else {
 			Debug.LogError ("sprite load failed!" + luaLoader.error);
 		}
+		luaLoader.Dispose();
 		//启动虚拟机
 		ls.start("main");
 	}

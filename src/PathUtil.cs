@@ -29,7 +29,7 @@ public class PathUtil
 			fullPath = Application.streamingAssetsPath + "/" + fullPath;
 		}
 
-		fullPath.Replace("jar:file://", "");
+		fullPath = fullPath.Replace("jar:file://", "");
 
 		return fullPath;
 	}

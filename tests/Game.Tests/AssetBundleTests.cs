@@ -80,7 +80,7 @@ public class AssetBundleTests : IDisposable
 
     // Like a sync load, each async load adds one reference to the bundle and one to each
     // dependency: new ones, ones already loaded, ones already pending for another root, and
-    // those of a root already loaded, whose callback runs at once.
+    // those of a root already pending or already loaded, whose callback runs at once.
     [Fact]
     public void AsyncLoadAddsOneReferenceEachOnALaterFrameOrAtOnceWhenLoaded()
     {
@@ -90,12 +90,15 @@ public class AssetBundleTests : IDisposable
         b.Add("common", ("Font.txt", ""));
         b.Add("hud", ("H.txt", ""));
         AssetBundleManager mgr = NewManager();
-        UnityEngine.Object title = null;
+        UnityEngine.Object title = null, again = null;
         mgr.LoadAssetAsyn("ui", "Title", typeof(TextAsset), o => title = o);
+        mgr.LoadAssetAsyn("ui", "Title", typeof(TextAsset), o => again = o);
         Assert.Null(title);
         PlayerLoop.Step();
         Assert.Equal("hello", Text(title));
-        Assert.Equal("common=1 icons=1 ui=1", Counts(mgr));
+        Assert.Equal("hello", Text(again));
+        Assert.Equal("common=2 icons=2 ui=2", Counts(mgr));
+        mgr.UnloadAssetBundle("ui");
 
         string done = null;
         mgr.LoadAssetBundleAsyn("ui", n => done = n);
@@ -110,6 +113,8 @@ public class AssetBundleTests : IDisposable
         mgr.LoadAssetBundleAsyn("ui", null);
         PlayerLoop.Step();
         Assert.Equal("common=3 hud=1 icons=2 ui=1", Counts(mgr));
+        mgr.LoadAssetBundleAsyn("ui", null);
+        Assert.Equal("common=4 hud=1 icons=3 ui=2", Counts(mgr));
     }
 
     [Fact]
@@ -172,11 +177,14 @@ public class AssetBundleTests : IDisposable
         Assert.Equal(1, mgr.LoadAssetBundle("deep").retainCount);
     }
 
+    // A bundle whose file is missing is logged and dropped: a root waiting on it finishes
+    // without it, and an asset of a missing root comes back null.
     [Fact]
     public void AsyncRootsWaitForEveryDependencyIncludingOneAlreadyPending()
     {
-        b.Manifest("a: shared", "b: shared other");
+        b.Manifest("a: shared", "b: shared other", "c: gone");
         b.Add("a", ("A.txt", ""));
+        b.Add("c", ("C.txt", ""));
         b.Add("b", ("B.txt", ""));
         b.Add("shared", ("S.txt", ""));
         b.Add("other", ("O.txt", ""));
@@ -184,14 +192,19 @@ public class AssetBundleTests : IDisposable
         var order = new System.Collections.Generic.List<string>();
         mgr.LoadAssetBundleAsyn("a", n => order.Add(n + ":" + mgr.LoadAssetBundle("shared").retainCount));
         mgr.LoadAssetBundleAsyn("b", n => order.Add(n + ":" + mgr.LoadAssetBundle("other").retainCount));
+        mgr.LoadAssetBundleAsyn("c", n => order.Add(n + ":" + mgr.LoadAssetBundle("c").retainCount));
+        mgr.LoadAssetAsyn("lost", "L", typeof(TextAsset), o => order.Add("lost:" + (o == null)));
         Assert.Empty(order);
 
         PlayerLoop.Step();
 
         // A dependency loaded before the callback gains a reference (count above one).
-        Assert.Equal(2, order.Count);
+        Assert.Equal(4, order.Count);
         Assert.All(order, o => Assert.NotEqual("1", o.Split(':')[1]));
-        Assert.Equal(new[] { "a", "b" }, order.ConvertAll(o => o.Split(':')[0]));
+        Assert.Equal(new[] { "a", "b", "c", "lost" }, order.ConvertAll(o => o.Split(':')[0]));
+        Assert.Equal("lost:True", order[3]);
+        Assert.Contains("[Error] There is no assetbundle:gone", b.Logs);
+        Assert.DoesNotContain("gone", Counts(mgr));
     }
 
     [Fact]
@@ -202,6 +215,9 @@ public class AssetBundleTests : IDisposable
         Assert.Equal(shipped, PathUtil.GetAssetBundleFilePath("lua.u3d", out isHot));
         Assert.False(isHot);
         Assert.Equal("file://" + shipped, PathUtil.GetLuaAssetBundlePath());
+        // On Android the shipped copy sits behind a jar:file:// URL, which is dropped.
+        Application.streamingAssetsPath = "jar:file://" + Application.streamingAssetsPath;
+        Assert.Equal(shipped, PathUtil.GetAssetBundleFilePath("lua.u3d", out isHot));
 
         string hot = b.AddHot("lua.u3d", ("main.lua", ""));
         Assert.Equal(hot, PathUtil.GetAssetBundleFilePath("lua.u3d", out isHot));

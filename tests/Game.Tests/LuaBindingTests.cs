@@ -169,7 +169,7 @@ public class LuaBindingTests : IDisposable
             Console.Log('plain')
             local path, hot = PathUtil.GetAssetBundleFilePath('ui', false)
             local ok, msg = pcall(GameUtil.Destroy)
-            return { path = path, hot = hot, ok = ok, msg = msg }
+            return { path = path, hot = hot, ok = ok, msg = msg, matrix = Spine.BoneMatrix() }
         end");
 
         Assert.Contains("[Log] <color=#FFFFFFFF>plain</color>", game.Bundles.Logs);
@@ -177,6 +177,7 @@ public class LuaBindingTests : IDisposable
         Assert.Equal(true, r["hot"]);
         Assert.Equal(false, r["ok"]);
         Assert.Contains("No matched override function Destroy to call", (string)r["msg"]);
+        Assert.IsType<Spine.BoneMatrix>(r["matrix"]);
     }
 
     [Fact]
