@@ -8,5 +8,5 @@ public class AppConfig
     /// <summary>
     /// True only when running in the Windows editor; every player build gets false.
     /// </summary>
-    public static bool IsLuaMvcDebug = Application.platform == RuntimePlatform.WindowsEditor ? true : false;
+    public static bool IsLuaMvcDebug = Application.platform == RuntimePlatform.WindowsEditor;
 }

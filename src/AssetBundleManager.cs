@@ -60,7 +60,7 @@ public class AssetBundleManager : MonoBehaviour
     /// 加载完成处理
     /// </summary>
     /// <param name="asset"></param>
-    void LoadingSyncHandler(AsyncOperation asset)
+    void LoadingAsynHandler(AsyncOperation asset)
     {
         if (asset == null)
         {
@@ -131,9 +131,9 @@ public class AssetBundleManager : MonoBehaviour
             {
                 foreach (string depsName in loadingAsyncList[asyncDone[i]])
                 {
-                    LoadedAssetBundle ss;
-                    loadedAssetBundles.TryGetValue(depsName, out ss);
-                    ss?.Retain();
+                    LoadedAssetBundle dependencyBundle;
+                    loadedAssetBundles.TryGetValue(depsName, out dependencyBundle);
+                    dependencyBundle?.Retain();
                 }
             }
             loadingAsyncList.Remove(asyncDone[i]);
@@ -190,25 +190,25 @@ public class AssetBundleManager : MonoBehaviour
     /// when it finishes; a loaded root retains it at once if loaded. A dependency neither loaded
     /// nor pending is requested once.
     /// </summary>
-    void LoadDependenciesSync(string assetBundleName)
+    void LoadDependenciesAsyn(string assetBundleName)
     {
         foreach (string dependency in assetBundleManifest.GetAllDependencies(assetBundleName))
         {
             if (loadingAsyncList.ContainsKey(assetBundleName)) { loadingAsyncList[assetBundleName].Add(dependency); }
-            LoadedAssetBundle ss;
-            loadedAssetBundles.TryGetValue(dependency, out ss);
-            if (ss == null)
+            LoadedAssetBundle dependencyBundle;
+            loadedAssetBundles.TryGetValue(dependency, out dependencyBundle);
+            if (dependencyBundle == null)
             {
                 if (!loadingReqList.ContainsKey(dependency))
                 {
                     AssetBundleCreateRequest req = AssetBundle.LoadFromFileAsync(PathUtil.GetAssetBundleFilePath(dependency));
-                    req.completed += LoadingSyncHandler;
+                    req.completed += LoadingAsynHandler;
                     loadingReqList.Add(dependency, req);
                 }
             }
             else if (!loadingAsyncList.ContainsKey(assetBundleName))
             {
-                ss.Retain();
+                dependencyBundle.Retain();
             }
         }
     }
@@ -282,12 +282,11 @@ public class AssetBundleManager : MonoBehaviour
         LoadedAssetBundle bundle;
         loadedAssetBundles.TryGetValue(assetBundleName, out bundle);
         // Only a bundle not loaded yet is tracked for completion, and its callback later fires
-        // from LoadingSyncHandler. A loaded bundle is retained and its callback runs at once,
+        // from LoadingAsynHandler. A loaded bundle is retained and its callback runs at once,
         // before its dependencies are handled.
         if (bundle == null)
         {
             string loadBundleName = PathUtil.GetAssetBundleFilePath(assetBundleName);
-            List<string> tempList = new List<string>();
             if (loadingAsyncList.ContainsKey(assetBundleName))
             {
                 // Already loading as a root: the bundle lists itself once more, so it gains this
@@ -297,7 +296,7 @@ public class AssetBundleManager : MonoBehaviour
             }
             else
             {
-                loadingAsyncList.Add(assetBundleName, tempList);//记录正在加载列表，后面分析回调的时候再判断是否加载结束
+                loadingAsyncList.Add(assetBundleName, new List<string>());//记录正在加载列表，后面分析回调的时候再判断是否加载结束
                 loadingDoneHandlerList.Add(assetBundleName, finishCallBack);
             }
 
@@ -306,7 +305,7 @@ public class AssetBundleManager : MonoBehaviour
             if (!loadingReqList.ContainsKey(assetBundleName))
             {
                 AssetBundleCreateRequest req = AssetBundle.LoadFromFileAsync(loadBundleName);
-                req.completed += LoadingSyncHandler;
+                req.completed += LoadingAsynHandler;
                 loadingReqList.Add(assetBundleName, req);
             }
         }
@@ -315,7 +314,7 @@ public class AssetBundleManager : MonoBehaviour
             bundle.Retain();
             finishCallBack?.Invoke(assetBundleName);
         }
-        LoadDependenciesSync(assetBundleName);
+        LoadDependenciesAsyn(assetBundleName);
     }
 
     /// <summary>
@@ -445,7 +444,7 @@ public class AssetBundleManager : MonoBehaviour
         return byteArray;
     }
 
-    void UnloadNontDestroyObject()
+    void UnloadDontDestroyObject()
     {
         foreach (var i in dontDestroyNames)
         {
@@ -465,7 +464,7 @@ public class AssetBundleManager : MonoBehaviour
         {
             // Order matters: UnloadAllAssetBundle also unloads the manifest, so the manifest must
             // be loaded last.
-            UnloadNontDestroyObject();
+            UnloadDontDestroyObject();
         }
         UnloadAllAssetBundle();
         LoadManifest();

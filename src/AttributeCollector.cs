@@ -27,7 +27,7 @@ public class AttributeCollectorData
     }
 }
 
-public class ReferenceCollectorDataComparer : IComparer<AttributeCollectorData>
+public class AttributeCollectorDataComparer : IComparer<AttributeCollectorData>
 {
     public int Compare(AttributeCollectorData x, AttributeCollectorData y)
     {

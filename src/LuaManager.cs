@@ -41,22 +41,19 @@ public class LuaManager : MonoBehaviour
 
 	IEnumerator loadLuaBundle()
 	{
-		string name="";
-		string spriteBundlePath = PathUtil.GetLuaAssetBundlePath();
+		string luaBundlePath = PathUtil.GetLuaAssetBundlePath();
 
 
-		Debug.Log("luaPath:"+spriteBundlePath);
-		UnityWebRequest luaLoader = UnityWebRequest.Get(spriteBundlePath);
+		Debug.Log("luaPath:"+luaBundlePath);
+		UnityWebRequest luaLoader = UnityWebRequest.Get(luaBundlePath);
 		yield return luaLoader.SendWebRequest();
 
 		if (luaLoader.error == null) {
 			AssetBundle luaBundle = AssetBundle.LoadFromMemory (XXTEA.Decrypt(luaLoader.downloadHandler.data, LUA_BUNDLE_KEY));
 			TextAsset[] luaScripts = luaBundle.LoadAllAssets<TextAsset> ();
 			foreach (TextAsset luaScript in luaScripts) {
-				
-				name = luaScript.name;
 				// Scripts sharing a name overwrite each other, so the last one loaded wins.
-				luaCache[name]=luaScript.bytes;
+				luaCache[luaScript.name]=luaScript.bytes;
 			}
 		
 			//卸载AB包资源

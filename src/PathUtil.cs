@@ -15,7 +15,7 @@ public class PathUtil
 	/// </summary>
 	public static string GetAssetBundleFilePath(string assetBundleName, out bool isHotFile)
 	{
-		string fullPath = "android/" + assetBundleName;
+		string fullPath = AppConfig.Platform + "/" + assetBundleName;
 		string hotPath = Application.persistentDataPath + "/" + fullPath;
 
 		if (System.IO.File.Exists(hotPath))

@@ -44,8 +44,7 @@ namespace CustomData {
                         break;
                     case "Single":
                         // Every "f" is removed, not only a trailing one, so "1.5f" parses as 1.5.
-                        string temp = editor.Replace("f", "");
-                        value = float.Parse(temp);
+                        value = float.Parse(editor.Replace("f", ""));
                         break;
                     case "Double":
                         value = double.Parse(editor);
