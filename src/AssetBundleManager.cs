@@ -192,9 +192,11 @@ public class AssetBundleManager : MonoBehaviour
     /// </summary>
     void LoadDependenciesAsyn(string assetBundleName)
     {
+        List<string> pendingRootDeps;
+        loadingAsyncList.TryGetValue(assetBundleName, out pendingRootDeps);
         foreach (string dependency in assetBundleManifest.GetAllDependencies(assetBundleName))
         {
-            if (loadingAsyncList.ContainsKey(assetBundleName)) { loadingAsyncList[assetBundleName].Add(dependency); }
+            pendingRootDeps?.Add(dependency);
             LoadedAssetBundle dependencyBundle;
             loadedAssetBundles.TryGetValue(dependency, out dependencyBundle);
             if (dependencyBundle == null)
@@ -206,7 +208,7 @@ public class AssetBundleManager : MonoBehaviour
                     loadingReqList.Add(dependency, req);
                 }
             }
-            else if (!loadingAsyncList.ContainsKey(assetBundleName))
+            else if (pendingRootDeps == null)
             {
                 dependencyBundle.Retain();
             }
